@@ -7,13 +7,9 @@ using Xunit;
 
 namespace FrontDesk.Tests {
     public class ResourcesTests {
-        static PropertyInfo[] Images() {
-            return typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.PropertyType == typeof(Bitmap)).ToArray();
-        }
-
         static void AssertAllLoad() {
-            PropertyInfo[] images = Images();
+            PropertyInfo[] images = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(Bitmap)).ToArray();
             Assert.Equal(39, images.Length);
             foreach (PropertyInfo image in images) {
                 Assert.True(image.GetValue(null) is Bitmap, image.Name);

@@ -1,4 +1,3 @@
-using System.Configuration;
 using FrontDesk.Properties;
 using Xunit;
 
